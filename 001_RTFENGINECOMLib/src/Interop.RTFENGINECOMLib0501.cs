@@ -14,6 +14,8 @@ namespace RTFENGINECOMLib
     [ComImport()]
     public class GrRtfDocumentEngineClass : IGrRtfDocumentEngine, GrRtfDocumentEngine, IGrRtfDocumentEngineEvent_Event {
         
+        public virtual extern event IGrRtfDocumentEngineEvent_RTFEngineErrorEventHandler RTFEngineError;
+        
         /// <summary>
         /// Widest of the open methods; only PathFile is required. Language, LanguageEA and
         /// LanguageSAME are separate ushort language identifiers sent as given, defaulting to 1033,

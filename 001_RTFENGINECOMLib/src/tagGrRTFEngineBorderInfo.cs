@@ -5,7 +5,7 @@ namespace RTFENGINECOMLib{
 	/// position when the struct crosses the boundary.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=4)]
-	public struct tagGrRTFEngineBorderInfo{
+	public struct GrRTFEngineBorderInfo{
 		public short Index;
 		public GrRtfEngineBorderTypeConstants BorderType;
 		public GrRtfEngineBorderStyleConstants BorderStyle;

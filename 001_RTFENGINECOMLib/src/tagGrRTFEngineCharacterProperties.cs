@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// Sequential Pack=4 layout; reordering fields shifts every offset the engine reads.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=4)]
-	public struct tagGrRTFEngineCharacterProperties{
+	public struct GrRTFEngineCharacterProperties{
 		public int FontFlags;
 		[ComAliasName("stdole.OLE_COLOR")]
 		public uint FontColor;

@@ -5,7 +5,7 @@ namespace RTFENGINECOMLib{
 	/// embedded by value, in this order.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineDocumentProperties{
+	public struct GrRTFEngineDocumentProperties{
 		[ComAliasName("RTFENGINECOMLib.GrRTFEnginePaperInfo")]
 		public GrRTFEnginePaperInfo PaperInfo;
 		[ComAliasName("RTFENGINECOMLib.GrRTFEngineMarginInfo")]

@@ -5,7 +5,7 @@ namespace RTFENGINECOMLib{
 	/// native record uses.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=4)]
-	public struct tagGrRTFEngineImageDimensions{
+	public struct GrRTFEngineImageDimensions{
 		public int PictureWidth;
 		public int PictureHeight;
 		public int PictureDesiredWidth;

@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// Pack=4 keeps the engine's offsets for these fields.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=4)]
-	public struct tagGrRTFEngineListProperties{
+	public struct GrRTFEngineListProperties{
 		public short ListID;
 		public short NumberOfLevels;
 		/// <summary>

@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// Layout matches the Win32 LOGFONT record field for field.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=4)]
-	public struct tagGrRTFEngineLogFont{
+	public struct GrRTFEngineLogFont{
 		public int lfHeight;
 		public int lfWidth;
 		public int lfEscapement;

@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// Six doubles in a fixed order; Pack=8 keeps them aligned.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineMarginInfo{
+	public struct GrRTFEngineMarginInfo{
 		public double LeftMargin;
 		public double RightMargin;
 		public double TopMargin;

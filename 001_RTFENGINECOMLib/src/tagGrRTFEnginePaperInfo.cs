@@ -5,7 +5,7 @@ namespace RTFENGINECOMLib{
 	/// boundary.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEnginePaperInfo{
+	public struct GrRTFEnginePaperInfo{
 		public GrRtfEnginePaperSizeConstants PaperSize;
 		public double Width;
 		public double Height;

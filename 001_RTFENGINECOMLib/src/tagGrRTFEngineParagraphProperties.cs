@@ -5,7 +5,7 @@ namespace RTFENGINECOMLib{
 	/// and the tab count.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineParagraphProperties{
+	public struct GrRTFEngineParagraphProperties{
 		public double LeftIndent;
 		public double RightIndent;
 		public double FirstLineIndent;

@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// ColsNo is a short followed by a double, so Pack=8 places six bytes of padding between them.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineSectionProperties{
+	public struct GrRTFEngineSectionProperties{
 		public short ColsNo;
 		public double SpaceBetweenColumns;
 		/// <summary>

@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// Four doubles come first, then the origin enums and the ID, with Pack=8.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineShapePosition{
+	public struct GrRTFEngineShapePosition{
 		public double ShapeLeft;
 		public double ShapeTop;
 		public double ShapeBottom;

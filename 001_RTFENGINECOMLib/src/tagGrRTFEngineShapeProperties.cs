@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// A name and value pair; the name is a BSTR.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=4)]
-	public struct tagGrRTFEngineShapeProperties{
+	public struct GrRTFEngineShapeProperties{
 		[MarshalAs(UnmanagedType.BStr)]
 		public string PropertyName;
 		public int PropertyValueInformation;

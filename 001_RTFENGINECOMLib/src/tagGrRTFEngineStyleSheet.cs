@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// Pack=8 because the nested paragraph record contains doubles.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineStyleSheet{
+	public struct GrRTFEngineStyleSheet{
 		/// <summary>
 		/// Strings are wide-character pointers, not BSTRs.
 		/// </summary>

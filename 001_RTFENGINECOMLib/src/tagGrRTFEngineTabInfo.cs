@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// Pack=8 places six bytes of padding after Index so that TabPosition is aligned.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineTabInfo{
+	public struct GrRTFEngineTabInfo{
 		public short Index;
 		public double TabPosition;
 		public GrRtfEngineTabTypeConstants TabType;

@@ -4,7 +4,7 @@ namespace RTFENGINECOMLib{
 	/// The cell contents are a BSTR, and the cell's whole style sheet is embedded inline.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineTable{
+	public struct GrRTFEngineTableCellInfo{
 		public short RowNo;
 		public short ColumnNo;
 		public GrRtfEngineCellStatusConstants CellStatus;

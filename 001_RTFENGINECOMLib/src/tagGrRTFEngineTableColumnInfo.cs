@@ -5,7 +5,7 @@ namespace RTFENGINECOMLib{
 	/// nested array.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack=8)]
-	public struct tagGrRTFEngineTableColumnInfo{
+	public struct GrRTFEngineTableColumnInfo{
 		public double Width;
 		public short StyleIndex;
 		[ComAliasName("RTFENGINECOMLib.GrRTFEngineStyleSheet")]
