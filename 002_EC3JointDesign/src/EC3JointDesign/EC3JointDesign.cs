@@ -4,7 +4,7 @@ namespace EC3JointDesign
   using AstSTEELAUTOMATIONLib;
   using System.Windows.Forms;
 
-  public enum DesignSystem : int { Metric, Imperial };
+  public enum DesignSystem : int { Metric, Imperial, EC3 };
 
   /// <summary>
   /// Values are fixed explicitly, so reordering or inserting members changes stored or exchanged
