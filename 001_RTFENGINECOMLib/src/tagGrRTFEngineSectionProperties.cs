@@ -8,8 +8,9 @@ namespace RTFENGINECOMLib{
 		public short ColsNo;
 		public double SpaceBetweenColumns;
 		/// <summary>
-		/// No MarshalAs is given here, so the array uses the default System.Array marshalling.
+		/// SafeArray of VT_R8: one width per column, a double like SpaceBetweenColumns.
 		/// </summary>
+		[MarshalAs(UnmanagedType.SafeArray,SafeArraySubType = VarEnum.VT_R8)]
 		public System.Array ColumnsWidth;
 		public short LineBetweenColumns;
 		public GrRtfEngineSectionBreakTypeConstants SectBreak;
