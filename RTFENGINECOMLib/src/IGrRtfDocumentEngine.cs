@@ -10,7 +10,7 @@ namespace RTFENGINECOMLib
     /// stay in exactly this declaration order. Inserting, removing or reordering a member shifts
     /// every later slot and sends calls to the wrong method.
     /// </summary>
-    [TypeLibType(0x1040), Guid("954DCD13-7EB1-467D-B82B-487128868DEB"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("954DCD13-7EB1-467D-B82B-487128868DEB"), ComImport]
     public interface IGrRtfDocumentEngine
     {
         /// <summary>

@@ -139,7 +139,7 @@ namespace EC3JointDesign
 
 			// Euler slenderness limit λ1 = π·√(E/fy); for E = 210000 and fy = 235 this gives about
 			// 93.9.
-			double dLambda1 = 3.1415927 * Math.Sqrt(m_GussetMaterial.E/m_GussetMaterial.Fy);
+			double dLambda1 = Math.PI * Math.Sqrt(m_GussetMaterial.E/m_GussetMaterial.Fy);
 			// Relative slenderness uses 0.75 of the distance between members as the buckling
 			// length. A zero gyration radius (the default until GyrationRadius is set) divides by
 			// zero here.
