@@ -162,22 +162,22 @@ namespace EC3JointDesign
 		{	
 			CheckState nState = CheckState.kOK;
 			AddReportSubSection(Prompts.Instance["JCheck_ShearTear"]);
-			double dPitch		= m_BoltPattern.BoltDiameter + m_BoltPattern.Hole.SafetyTolerance;
+			double dHoleDiameter	= m_BoltPattern.BoltDiameter + m_BoltPattern.Hole.SafetyTolerance;
 			AddReportLine(GenericString.Format(Prompts.Instance["JCheckBracing_BlockTear_Formula"],1));
 			AddReportLine(Prompts.Instance["JCheckBracing_BlockTear_Formula2_Extended"]);
 			// Net tension area between the outer columns, less one hole per gap. Column spacing is
 			// taken from IntermedDistCols[1], so every column gap is assumed equal.
-			double dAnet		= ( (m_BoltPattern.nh - 1)*m_BoltPattern.IntermedDistCols[1] - (m_BoltPattern.nh-1)*dPitch )*m_dGussetThickness;
+			double dAnet		= ( (m_BoltPattern.nh - 1)*m_BoltPattern.IntermedDistCols[1] - (m_BoltPattern.nh-1)*dHoleDiameter )*m_dGussetThickness;
 			double dAnv			= 0.0;
 			if( m_BoltPattern.nv > 1 ) 
 			{
                 // Shear path runs from the end distance through all rows, less nv - 0.5 holes,
                 // because the last hole is cut only in half.
-                dAnv = (m_BoltPattern.IntermedDistRows[0] + (m_BoltPattern.nv-1)*m_BoltPattern.IntermedDistRows[1] - (m_BoltPattern.nv-0.5)*dPitch)*m_dGussetThickness;
+                dAnv = (m_BoltPattern.IntermedDistRows[0] + (m_BoltPattern.nv-1)*m_BoltPattern.IntermedDistRows[1] - (m_BoltPattern.nv-0.5)*dHoleDiameter)*m_dGussetThickness;
 			}
 			else 
 			{
-				dAnv = (m_BoltPattern.IntermedDistRows[0] - (m_BoltPattern.nv-0.5)*dPitch)*m_dGussetThickness;
+				dAnv = (m_BoltPattern.IntermedDistRows[0] - (m_BoltPattern.nv-0.5)*dHoleDiameter)*m_dGussetThickness;
 			}
 			
 			if( m_BoltPattern.nh > 1 ) 
@@ -199,10 +199,10 @@ namespace EC3JointDesign
 			CheckState nState = CheckState.kOK;
 			AddReportSubSection(Prompts.Instance["JCheckBracing_TensonUltim"]);
 			AddReportLine(Prompts.Instance["JCheckBracing_TensonUltim_Formula"]);
-			double dPitch = m_BoltPattern.BoltDiameter + m_BoltPattern.Hole.SafetyTolerance;
+			double dHoleDiameter = m_BoltPattern.BoltDiameter + m_BoltPattern.Hole.SafetyTolerance;
 			if( m_BoltPattern.nh == 0 || m_BoltPattern.nv == 0)
 			{ 
-				dPitch = 0.0;
+				dHoleDiameter = 0.0;
 			}
 
 			double dAnetArea = 0.0;
@@ -210,7 +210,7 @@ namespace EC3JointDesign
 			{
 				// Here nh holes are deducted across the section, whereas block tearing deducts nh
 				// - 1.
-				dAnetArea += (m_BoltPattern.nh-1)*m_BoltPattern.IntermedDistCols[1] - m_BoltPattern.nh*dPitch;
+				dAnetArea += (m_BoltPattern.nh-1)*m_BoltPattern.IntermedDistCols[1] - m_BoltPattern.nh*dHoleDiameter;
 				// Spread at 30° from each side over the bolt group length, as for the effective
 				// width. For example, a 100 mm group length adds 2·100·tan30° ≈ 115 mm.
 				dAnetArea += 2.0*(m_BoltPattern.nv-1)*m_BoltPattern.IntermedDistRows[1]*Math.Tan(Math.PI/6);
